@@ -43,6 +43,22 @@ public class SubscribersTests
     }
 
     [Fact]
+    public async Task SavingANewSubscriberStoresItWithItsTickedTopics()
+    {
+        var sub = new Subscriber { Name = "New " + Guid.NewGuid(), ChatId = -100123 };
+
+        var topics = Save(sub, list =>
+        {
+            list.SetItemChecked(0, true);
+            list.SetItemChecked(3, true);
+        });
+
+        Assert.NotEqual(0, sub.Id);
+        Assert.Equal(new[] { topics[0], topics[3] }, await this.Allowed(sub));
+        Assert.Contains(await this.service.GetSubscribersAsync(), s => s.Id == sub.Id && s.ChatId == -100123);
+    }
+
+    [Fact]
     public async Task EditShowsTheAllowedTopicsAndSavingReplacesThem()
     {
         var sub = new Subscriber { Name = "Edit " + Guid.NewGuid(), ChatId = 7 };
