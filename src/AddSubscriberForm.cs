@@ -23,7 +23,8 @@ public partial class AddSubscriberForm : Form
         try
         {
             var sub = new Subscriber { Name = this.textBox_Name.Text, ChatId = chatId };
-            if (new SubscriptionForm(sub).ShowDialog() == DialogResult.OK)
+            using var subscriptionForm = new SubscriptionForm(sub);
+            if (subscriptionForm.ShowDialog() == DialogResult.OK)
             {
                 this.DialogResult = DialogResult.OK;
             }

@@ -56,7 +56,8 @@ public partial class SubscribersForm : Form
     {
         try
         {
-            DialogResult result = new AddSubscriberForm().ShowDialog();
+            using var addForm = new AddSubscriberForm();
+            DialogResult result = addForm.ShowDialog();
 
             // Reloads only when the dialog reports OK.
             if (result == DialogResult.OK)
@@ -98,7 +99,8 @@ public partial class SubscribersForm : Form
             var sub = this.list_Subscribers.SelectedItem as Subscriber;
             if (sub != null)
             {
-                new SubscriptionForm(sub).ShowDialog();
+                using var subscriptionForm = new SubscriptionForm(sub);
+                subscriptionForm.ShowDialog();
             }
         }
         catch (Exception ex)
