@@ -29,8 +29,8 @@ namespace JetBotSettings
         private void InitializeComponent()
         {
             label1 = new Label();
-            textBox1 = new TextBox();
-            button1 = new Button();
+            textBox_Token = new TextBox();
+            button_Save = new Button();
             label2 = new Label();
             SuspendLayout();
             // 
@@ -43,25 +43,25 @@ namespace JetBotSettings
             label1.TabIndex = 0;
             label1.Text = "Token";
             // 
-            // textBox1
+            // textBox_Token
             // 
-            textBox1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            textBox1.Location = new Point(58, 33);
-            textBox1.Name = "textBox1";
-            textBox1.PasswordChar = '*';
-            textBox1.Size = new Size(312, 23);
-            textBox1.TabIndex = 1;
+            textBox_Token.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            textBox_Token.Location = new Point(58, 33);
+            textBox_Token.Name = "textBox_Token";
+            textBox_Token.PasswordChar = '*';
+            textBox_Token.Size = new Size(312, 23);
+            textBox_Token.TabIndex = 1;
             // 
-            // button1
+            // button_Save
             // 
-            button1.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            button1.Location = new Point(262, 226);
-            button1.Name = "button1";
-            button1.Size = new Size(110, 23);
-            button1.TabIndex = 2;
-            button1.Text = "Saqla";
-            button1.UseVisualStyleBackColor = true;
-            button1.Click += button1_Click;
+            button_Save.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            button_Save.Location = new Point(262, 226);
+            button_Save.Name = "button_Save";
+            button_Save.Size = new Size(110, 23);
+            button_Save.TabIndex = 2;
+            button_Save.Text = "Saqla";
+            button_Save.UseVisualStyleBackColor = true;
+            button_Save.Click += button_Save_Click;
             // 
             // label2
             // 
@@ -78,8 +78,8 @@ namespace JetBotSettings
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(384, 261);
             Controls.Add(label2);
-            Controls.Add(button1);
-            Controls.Add(textBox1);
+            Controls.Add(button_Save);
+            Controls.Add(textBox_Token);
             Controls.Add(label1);
             Name = "TokenForm";
             StartPosition = FormStartPosition.CenterScreen;
@@ -91,8 +91,8 @@ namespace JetBotSettings
         #endregion
 
         private Label label1;
-        private TextBox textBox1;
-        private Button button1;
+        private TextBox textBox_Token;
+        private Button button_Save;
         private Label label2;
     }
 }

@@ -10,13 +10,13 @@ public partial class TokenForm : Form
     public TokenForm()
     {
         this.InitializeComponent();
-        this.textBox1.Text = SettingManager.GetToken();
+        this.textBox_Token.Text = SettingManager.GetToken();
     }
 
-    private void button1_Click(object sender, EventArgs e)
+    private void button_Save_Click(object sender, EventArgs e)
     {
         // An empty field is rejected before anything is written.
-        if (string.IsNullOrEmpty(this.textBox1.Text))
+        if (string.IsNullOrEmpty(this.textBox_Token.Text))
         {
             MessageBox.Show("Token maydonini to'ldiring.", "Xato", MessageBoxButtons.OK, MessageBoxIcon.Error);
             return;
@@ -24,7 +24,7 @@ public partial class TokenForm : Form
 
         try
         {
-            SettingManager.SetToken(this.textBox1.Text);
+            SettingManager.SetToken(this.textBox_Token.Text);
             // The file goes to the working directory, which depends on how the tool was launched.
             SettingManager.SaveToFile(Environment.CurrentDirectory);
             // Closes only after a successful save.

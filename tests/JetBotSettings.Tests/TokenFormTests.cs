@@ -12,8 +12,8 @@ public class TokenFormTests
         {
             using var form = new TokenForm();
             form.Show();
-            Helpers.Find<TextBox>(form, "textBox1").Text = "123:abc";
-            Helpers.Find<Button>(form, "button1").PerformClick();
+            Helpers.Find<TextBox>(form, "textBox_Token").Text = "123:abc";
+            Helpers.Find<Button>(form, "button_Save").PerformClick();
             Assert.False(form.Visible);
         });
 
@@ -21,7 +21,7 @@ public class TokenFormTests
         SettingManager.LoadFromFile(directory);
         Assert.Equal("123:abc", SettingManager.GetToken());
         Assert.Equal("Host=db;Database=bot", SettingManager.GetConnectionString());
-        Helpers.OnUiThread(() => Assert.Equal("123:abc", Helpers.Find<TextBox>(new TokenForm(), "textBox1").Text));
+        Helpers.OnUiThread(() => Assert.Equal("123:abc", Helpers.Find<TextBox>(new TokenForm(), "textBox_Token").Text));
     }
 
     [Fact]
