@@ -57,10 +57,9 @@ public partial class SubscribersForm : Form
         try
         {
             using var addForm = new AddSubscriberForm();
-            DialogResult result = addForm.ShowDialog();
 
             // Reloads only when the dialog reports OK.
-            if (result == DialogResult.OK)
+            if (addForm.ShowDialog() == DialogResult.OK)
             {
                 var service = new SubscribersService();
                 await this.loadSubs(service);
